@@ -1,0 +1,22 @@
+[System.Serializable]
+public class animationControl : UnityEngine.MonoBehaviour
+{
+    public animationControl()
+    {
+    }
+
+    public virtual void Start()
+    {
+        UnityEngine.MonoBehaviour.print((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("Starting ", (object)UnityEngine.Time.time));
+        KillAnimations(1.5f);
+    }
+
+    public virtual void KillAnimations(float waitTime)
+    {
+        this.animation.Stop();
+    }
+
+    public virtual void Main()
+    {
+    }
+}
