@@ -8,11 +8,12 @@ public class animationControl : UnityEngine.MonoBehaviour
     public virtual void Start()
     {
         UnityEngine.MonoBehaviour.print((object)Boo.Lang.Runtime.RuntimeServices.op_Addition("Starting ", (object)UnityEngine.Time.time));
-        KillAnimations(1.5f);
+        StartCoroutine(KillAnimations(1.5f));
     }
 
-    public virtual void KillAnimations(float waitTime)
+    public virtual System.Collections.IEnumerator KillAnimations(float waitTime)
     {
+        yield return new UnityEngine.WaitForSeconds(waitTime);
         this.animation.Stop();
     }
 
