@@ -7,7 +7,7 @@ public class addNameAndEmail : UnityEngine.MonoBehaviour
 
     public virtual void OnGUI()
     {
-        UnityEngine.GUI.Box(new UnityEngine.Rect((float)10, (float)10, (float)200, (float)50), "Jane Doe\njane.doe@mail.example");
+        UnityEngine.GUI.Box(new UnityEngine.Rect(10, 10, 200, 50), "Jane Doe\njane.doe@mail.example");
     }
 
     public virtual void Main()
